@@ -38,9 +38,7 @@ static class Platform {
 	static void List (JavaClass c) => c.Interface ();
 
 	[JavaClass ("java/util/ArrayList")]
-	static void ArrayList (JavaClass c) => c
-		.Implements ("java/util/List")
-		.Native ("toString.()Ljava/lang/String;", (self, args) => "[" + string.Join (", ", ((List<object?>) self!).Select (JavaString)) + "]");
+	static void ArrayList (JavaClass c) => c.Implements ("java/util/List");
 
 	[JavaClass ("android/content/Context")]
 	static void Context (JavaClass c) { }
