@@ -146,6 +146,10 @@ public class JobTests {
 		Assert.Equal ("NATIVE", (string?) json ["UiType"]);
 		Assert.Equal (7, (int) json ["ChallengeTimeout"]!);
 		Assert.Equal ("OTP", (string?) json ["RenderType"]! [0]);
+
+		// Java's JSONObject.put drops a key whose value is null.
+		var defaults = JsonNode.Parse (new CardinalConfigurationParameters ().JSON.ToString ()!)!.AsObject ();
+		Assert.False (defaults.ContainsKey ("ProxyAddress"));
 	}
 
 	[Fact]

@@ -58,7 +58,11 @@ static class Platform {
 	static void JSONObject (JavaClass c) => c
 		.Constructor ("()V", (self, args) => self ["json"] = new JsonObject ())
 		.Method ("put.(Ljava/lang/String;Ljava/lang/Object;)Lorg/json/JSONObject;", (self, args) => {
-			((JsonObject) self ["json"]!) [(string) args [0]!] = ToJson (args [1]);
+			var json = (JsonObject) self ["json"]!;
+			if (args [1] == null)
+				json.Remove ((string) args [0]!);
+			else
+				json [(string) args [0]!] = ToJson (args [1]);
 			return self;
 		})
 		.Method ("toString.()Ljava/lang/String;", (self, args) => ((JsonNode) self ["json"]!).ToJsonString ());
