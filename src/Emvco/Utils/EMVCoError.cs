@@ -1,6 +1,4 @@
 using System;
-using System.Linq;
-using System.Text;
 using Android.Runtime;
 using Java.Interop;
 
@@ -243,7 +241,7 @@ namespace Com.Welderen.Emvco.Utils {
 		/// This is the JNI handle of the Java class, taken from the shared _members. It is valid
 		/// for as long as _members holds its class reference.
 		/// </summary>
-		internal new static nint class_ref {
+		internal new static IntPtr class_ref {
 			get {
 				return _members.JniPeerType.PeerReference.Handle;
 			}
@@ -257,7 +255,7 @@ namespace Com.Welderen.Emvco.Utils {
 
 		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
-		protected override nint ThresholdClass {
+		protected override IntPtr ThresholdClass {
 			get { return _members.JniPeerType.PeerReference.Handle; }
 		}
 
@@ -271,7 +269,7 @@ namespace Com.Welderen.Emvco.Utils {
 		/// The runtime uses this constructor to wrap a Java object that already exists. transfer
 		/// decides whether this wrapper takes ownership of javaReference.
 		/// </summary>
-		protected EMVCoError (nint javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+		protected EMVCoError (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
 		/// <summary>
 		/// This maps to the Java constructor EMVCoError(int, String). The signature string must
